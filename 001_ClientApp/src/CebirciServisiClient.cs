@@ -4,11 +4,11 @@ using System;
 using System.CodeDom.Compiler;
 
 [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-[ServiceContract(Namespace = "http://www.galvivik.com/CebirciServisi", ConfigurationName="CebirciServisi")]
+[ServiceContract(Namespace = "http://www.cebirci.example/CebirciServisi", ConfigurationName="CebirciServisi")]
 public interface CebirciServisi
 {
     
-    [OperationContractAttribute(Action="http://www.galvivik.com/CebirciServisi/CebirciServisi/Toplam", ReplyAction="http://www.galvivik.com/CebirciServisi/CebirciServisi/ToplamResponse")]
+    [OperationContractAttribute(Action="http://www.cebirci.example/CebirciServisi/CebirciServisi/Toplam", ReplyAction="http://www.cebirci.example/CebirciServisi/CebirciServisi/ToplamResponse")]
     double Toplam(double x, double y);
 }
 
