@@ -15,6 +15,7 @@ namespace ClientApp
             // listen on TCP port 65001.
             CebirciServisiClient client = new CebirciServisiClient(new NetTcpBinding(), new EndpointAddress("net.tcp://localhost:65001/CebirciServisi"));
             Console.WriteLine(client.Toplam(4,5).ToString());
+            client.Close();
             Console.ReadLine();
         }
     }
